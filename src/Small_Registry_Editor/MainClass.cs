@@ -10,7 +10,7 @@ namespace Small_Registry_Editor
     public class MainClass
     {
         [STAThread]
-        public static void main()
+        public static void Main()
         {
             if (SeachDuplicate())
             {

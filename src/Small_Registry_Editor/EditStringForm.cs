@@ -1,0 +1,279 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using Microsoft.Win32;
+using Small_Registry_Editor.My;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace Small_Registry_Editor
+{
+	[DesignerGenerated]
+    public class EditStringForm : Form
+    {
+        private IContainer components;
+
+        // The kind that OK writes the data with.
+        protected RegistryValueKind ValueKind = RegistryValueKind.String;
+
+        [AccessedThroughProperty("ValueNameBox")]
+        private TextBox _ValueNameBox;
+
+        [AccessedThroughProperty("ValueDataBox")]
+        private TextBox _ValueDataBox;
+
+        [AccessedThroughProperty("Button1")]
+        private Button _Button1;
+
+        [AccessedThroughProperty("Button2")]
+        private Button _Button2;
+
+        [AccessedThroughProperty("Label1")]
+        private Label _Label1;
+
+        [AccessedThroughProperty("Label2")]
+        private Label _Label2;
+
+        [DebuggerNonUserCode]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                if (disposing && (this.components != null))
+                {
+                    this.components.Dispose();
+                }
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+
+        [DebuggerStepThrough]
+        private void InitializeComponent()
+        {
+            this.ValueNameBox = new TextBox();
+            this.ValueDataBox = new TextBox();
+            this.Button1 = new Button();
+            this.Button2 = new Button();
+            this.Label1 = new Label();
+            this.Label2 = new Label();
+            this.SuspendLayout();
+            TextBox valueNameBox = this.ValueNameBox;
+            Point location = new Point(12, 30);
+            valueNameBox.Location = location;
+            this.ValueNameBox.Name = "ValueNameBox";
+            this.ValueNameBox.ReadOnly = true;
+            TextBox box2 = this.ValueNameBox;
+            Size size = new Size(0x129, 20);
+            box2.Size = size;
+            this.ValueNameBox.TabIndex = 3;
+            TextBox valueDataBox = this.ValueDataBox;
+            location = new Point(12, 0x4d);
+            valueDataBox.Location = location;
+            this.ValueDataBox.Name = "ValueDataBox";
+            TextBox box3 = this.ValueDataBox;
+            size = new Size(0x129, 20);
+            box3.Size = size;
+            this.ValueDataBox.TabIndex = 0;
+            Button button1 = this.Button1;
+            location = new Point(0x86, 0x6c);
+            button1.Location = location;
+            this.Button1.Name = "Button1";
+            Button button2 = this.Button1;
+            size = new Size(0x4b, 0x17);
+            button2.Size = size;
+            this.Button1.TabIndex = 1;
+            this.Button1.Text = "OK";
+            this.Button1.UseVisualStyleBackColor = true;
+            this.Button2.DialogResult = DialogResult.Cancel;
+            Button button3 = this.Button2;
+            location = new Point(0xd7, 0x6c);
+            button3.Location = location;
+            this.Button2.Name = "Button2";
+            Button button4 = this.Button2;
+            size = new Size(0x4b, 0x17);
+            button4.Size = size;
+            this.Button2.TabIndex = 2;
+            this.Button2.Text = "Cancle";
+            this.Button2.UseVisualStyleBackColor = true;
+            this.Label1.AutoSize = true;
+            Label label = this.Label1;
+            location = new Point(12, 12);
+            label.Location = location;
+            this.Label1.Name = "Label1";
+            Label label2 = this.Label1;
+            size = new Size(0x47, 13);
+            label2.Size = size;
+            this.Label1.TabIndex = 5;
+            this.Label1.Text = "Value Name :";
+            this.Label2.AutoSize = true;
+            Label label3 = this.Label2;
+            location = new Point(12, 0x3a);
+            label3.Location = location;
+            this.Label2.Name = "Label2";
+            Label label4 = this.Label2;
+            size = new Size(0x42, 13);
+            label4.Size = size;
+            this.Label2.TabIndex = 6;
+            this.Label2.Text = "Value Data :";
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.CancelButton = this.Button2;
+            size = new Size(0x141, 0x91);
+            this.ClientSize = size;
+            this.Controls.Add(this.Label2);
+            this.Controls.Add(this.Label1);
+            this.Controls.Add(this.Button2);
+            this.Controls.Add(this.Button1);
+            this.Controls.Add(this.ValueDataBox);
+            this.Controls.Add(this.ValueNameBox);
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "EditStringForm";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Edit String";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string rootKeyName = MyProject.Forms.MainFormSmartRegistry.KeyLabel.Text;
+                rootKeyName = rootKeyName.Remove(0, 12);
+                MyProject.Computer.Registry.SetValue(rootKeyName, this.ValueNameBox.Text, this.ValueDataBox.Text, this.ValueKind);
+                MyProject.Forms.MainFormSmartRegistry.ValueListView.SelectedItems[0].SubItems[2].Text = MyProject.Computer.Registry.GetValue(rootKeyName, this.ValueNameBox.Text, null).ToString();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                Exception exc = ex;
+                Interaction.MsgBox(exc.Message, MsgBoxStyle.OkOnly, null);
+                ProjectData.ClearProjectError();
+            }
+            this.Close();
+        }
+
+        private void Button2_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        [DebuggerNonUserCode]
+        public EditStringForm()
+        {
+            this.InitializeComponent();
+        }
+
+        internal virtual TextBox ValueNameBox
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return this._ValueNameBox;
+            }
+            [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._ValueNameBox = value;
+            }
+        }
+
+        internal virtual TextBox ValueDataBox
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return this._ValueDataBox;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
+            set
+            {
+                this._ValueDataBox = value;
+            }
+        }
+
+        internal virtual Button Button1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return this._Button1;
+            }
+            [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = new EventHandler(this.Button1_Click);
+                if (this._Button1 != null)
+                {
+                    this._Button1.Click -= handler;
+                }
+                this._Button1 = value;
+                if (this._Button1 != null)
+                {
+                    this._Button1.Click += handler;
+                }
+            }
+        }
+
+        internal virtual Button Button2
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return this._Button2;
+            }
+            [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler = new EventHandler(this.Button2_Click);
+                if (this._Button2 != null)
+                {
+                    this._Button2.Click -= handler;
+                }
+                this._Button2 = value;
+                if (this._Button2 != null)
+                {
+                    this._Button2.Click += handler;
+                }
+            }
+        }
+
+        internal virtual Label Label1
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return this._Label1;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
+            set
+            {
+                this._Label1 = value;
+            }
+        }
+
+        internal virtual Label Label2
+        {
+            [DebuggerNonUserCode]
+            get
+            {
+                return this._Label2;
+            }
+            [DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                this._Label2 = value;
+            }
+        }
+    }
+}
