@@ -20,8 +20,6 @@ namespace Small_Registry_Editor.Tests
 
         protected readonly string KeyName = "sre_test_" + Guid.NewGuid().ToString("N");
 
-        protected readonly RegistryKey Key;
-
         // The message (or, for another dialog, the title) of each dialog that opened, in order.
         protected readonly List<string> Said = new List<string>();
 
@@ -29,11 +27,12 @@ namespace Small_Registry_Editor.Tests
 
         private readonly Timer timer = new Timer { Interval = 50 };
 
-        private Form answered;
+        // The dialogs answered that are still open.
+        private readonly HashSet<Form> answered = new HashSet<Form>();
 
         protected WindowTest()
         {
-            Key = Registry.CurrentUser.CreateSubKey(@"software\" + KeyName);
+            Registry.CurrentUser.CreateSubKey(@"software\" + KeyName);
             Main = MyProject.Forms.MainFormSmartRegistry;
             Main.Show();
             timer.Tick += AnswerDialog;
@@ -46,6 +45,9 @@ namespace Small_Registry_Editor.Tests
             Main.Close();
             Registry.CurrentUser.DeleteSubKeyTree(@"software\" + KeyName, false);
         }
+
+        // Opened anew on each use: under Mono, closing any handle on a key closes them all, as New key does.
+        protected RegistryKey Key => Registry.CurrentUser.CreateSubKey(@"software\" + KeyName);
 
         protected string KeyPath => @"HKEY_CURRENT_USER\software\" + KeyName;
 
@@ -60,6 +62,12 @@ namespace Small_Registry_Editor.Tests
                 Main.KeyTreeView.SelectedNode = node;
             }
             return node;
+        }
+
+        // Raises a control's event as the control itself would, e.g. OnKeyDown or OnDoubleClick.
+        protected static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            control.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
         protected ListViewItem Row(string name)
@@ -85,29 +93,39 @@ namespace Small_Registry_Editor.Tests
 
         private void AnswerDialog(object sender, EventArgs e)
         {
-            if (answered != null && answered.Visible)
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Main && f.Visible && !answered.Contains(f));
+            if (dialog == null)
             {
                 return;
             }
-            answered = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Main && f.Visible);
-            if (answered == null)
-            {
-                return;
-            }
-            FieldInfo message = answered.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-            Said.Add(message != null ? (string)message.GetValue(answered) : answered.Text);
+            answered.Add(dialog);
+            dialog.VisibleChanged += Forget;
+            FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            Said.Add(message != null ? (string)message.GetValue(dialog) : dialog.Text);
             if (answers.Count == 0)
             {
-                answered.Close();
+                dialog.Close();
                 return;
             }
             string[] step = answers.Dequeue().Split('>');
-            List<Control> controls = All(answered).ToList();
+            List<Control> controls = All(dialog).ToList();
             if (step.Length > 1)
             {
                 controls.First(c => c is TextBox ? !((TextBox)c).ReadOnly : c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown).Text = step[0];
             }
-            controls.OfType<Button>().First(b => b.Text.Replace("&", "") == step[step.Length - 1]).PerformClick();
+            // Clicked after this tick, so that a dialog the click opens is answered by the next ones.
+            Button button = controls.OfType<Button>().First(b => b.Text.Replace("&", "") == step[step.Length - 1]);
+            dialog.BeginInvoke(new Action(button.PerformClick));
+        }
+
+        private void Forget(object sender, EventArgs e)
+        {
+            Form dialog = (Form)sender;
+            if (!dialog.Visible)
+            {
+                answered.Remove(dialog);
+                dialog.VisibleChanged -= Forget;
+            }
         }
 
         private static IEnumerable<Control> All(Control parent)
