@@ -17,7 +17,7 @@ namespace Small_Registry_Editor
         private IContainer components;
 
         // The kind that OK writes the data with.
-        protected RegistryValueKind ValueKind = RegistryValueKind.String;
+        private RegistryValueKind ValueKind = RegistryValueKind.String;
 
         [AccessedThroughProperty("ValueNameBox")]
         private TextBox _ValueNameBox;
@@ -172,6 +172,14 @@ namespace Small_Registry_Editor
         public EditStringForm()
         {
             this.InitializeComponent();
+        }
+
+        // The same form for a value of another kind.
+        protected EditStringForm(RegistryValueKind valueKind, string text) : this()
+        {
+            this.ValueKind = valueKind;
+            this.Name = this.GetType().Name;
+            this.Text = text;
         }
 
         internal virtual TextBox ValueNameBox
