@@ -22,9 +22,7 @@ namespace Microsoft.VisualBasic
     public enum MsgBoxResult
     {
         Ok = 1,
-        Cancel = 2,
-        Yes = 6,
-        No = 7
+        Yes = 6
     }
 
     public static class Interaction
@@ -37,7 +35,7 @@ namespace Microsoft.VisualBasic
                 (MessageBoxButtons)((int)Buttons & 7), (MessageBoxIcon)((int)Buttons & 0x70));
         }
 
-        public static string InputBox(string Prompt, string Title = "")
+        public static string InputBox(string Prompt, string Title)
         {
             using (Form box = new Form())
             {
