@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using Small_Registry_Editor;
 using Small_Registry_Editor.My;
 using System;
 using System.Collections.Generic;
