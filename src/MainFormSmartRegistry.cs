@@ -2047,7 +2047,7 @@ namespace Small_Registry_Editor
 		{
 			Microsoft.Win32.RegistryKey Regedit32 = null;
 			StringManipulationModule.RemoveMyComputer(ref Key);
-			if (!this.RegistryWin32Formate(Key, ref Regedit32))
+			if (!this.RegistryWin32Formate(Key, ref Regedit32, false))
 			{
 				Interaction.MsgBox("Problem in registry conversion.", MsgBoxStyle.OkOnly);
 				return false;
@@ -2063,17 +2063,18 @@ namespace Small_Registry_Editor
 			foreach (object VValues in VValue)
 			{
 				string regV = Conversions.ToString(VValues);
+				string regName = Operators.CompareString(regV, "", false) == 0 ? "@" : "\"" + regV.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
 				switch (Regedit32.GetValueKind(regV))
 				{
 					case Microsoft.Win32.RegistryValueKind.String:
 						{
-							StrOut = StrOut + "\"" + regV + "\"=\"" + Regedit32.GetValue(regV).ToString() + "\"\r\n";
+							StrOut = StrOut + regName + "=\"" + Regedit32.GetValue(regV).ToString().Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"\r\n";
 							break;
 						}
 
 					case Microsoft.Win32.RegistryValueKind.Binary:
 						{
-							StrOut = StrOut + "\"" + regV + "\"=hex:";
+							StrOut = StrOut + regName + "=hex:";
 							byte[] bin = (byte[])Regedit32.GetValue(regV);
 							long i;
 							var loopTo = (long)(bin.Length - 1);
@@ -2095,19 +2096,19 @@ namespace Small_Registry_Editor
 
 					case Microsoft.Win32.RegistryValueKind.DWord:
 						{
-							StrOut = StrOut + "\"" + regV + "\"=dword:" + Conversion.Hex(RuntimeHelpers.GetObjectValue(Regedit32.GetValue(regV))).ToString() + "\r\n";
+							StrOut = StrOut + regName + "=dword:" + Conversion.Hex(RuntimeHelpers.GetObjectValue(Regedit32.GetValue(regV))).ToString() + "\r\n";
 							break;
 						}
 
 					case Microsoft.Win32.RegistryValueKind.ExpandString:
 						{
-							StrOut = StrOut + "\"" + regV + "\"=hex(2):";
-							char[] VString = Conversions.ToCharArrayRankOne(Regedit32.GetValue(regV));
+							StrOut = StrOut + regName + "=hex(2):";
+							char[] VString = Conversions.ToCharArrayRankOne(Regedit32.GetValue(regV, null, Microsoft.Win32.RegistryValueOptions.DoNotExpandEnvironmentNames));
 							long i;
 							var loopTo1 = (long)(VString.Length - 1);
 							for (i = 0L; i <= loopTo1; i++)
 							{
-								StrOut = StrOut + Conversion.Hex((int)VString[(int)i]).ToString() + ",00,";
+								StrOut = StrOut + BitConverter.ToString(BitConverter.GetBytes(VString[(int)i])).Replace("-", ",") + ",";
 							}
 
 							StrOut = StrOut + "00,00\r\n";
@@ -2116,13 +2117,13 @@ namespace Small_Registry_Editor
 
 					case Microsoft.Win32.RegistryValueKind.MultiString:
 						{
-							StrOut = StrOut + "\"" + regV + "\"=hex(7):";
+							StrOut = StrOut + regName + "=hex(7):";
 							var MS = (string[])Regedit32.GetValue(regV);
 							foreach (var MU in MS)
 							{
 								foreach (char C in MU.ToCharArray())
 								{
-									StrOut = StrOut + Conversion.Hex((int)C) + ",00,";
+									StrOut = StrOut + BitConverter.ToString(BitConverter.GetBytes(C)).Replace("-", ",") + ",";
 								}
 
 								StrOut = StrOut + "00,00,";
@@ -2142,6 +2143,7 @@ namespace Small_Registry_Editor
 				}
 			}
 
+			Regedit32.Close();
 			return true;
 		}
 		/// <summary>
@@ -2176,7 +2178,7 @@ namespace Small_Registry_Editor
 		/// <param name="RegKeyOut"></param>
 		/// <returns></returns>
 		/// <remarks></remarks>
-		internal bool RegistryWin32Formate(string RegKey, ref Microsoft.Win32.RegistryKey RegKeyOut)
+		internal bool RegistryWin32Formate(string RegKey, ref Microsoft.Win32.RegistryKey RegKeyOut, bool Writable = true)
 		{
 			// HKEY_LOCAL_MACHINE\SOFTWARE\Policies\Microsoft\Windows\System
 			if (Operators.CompareString(RegKey, "", false) == 0 | Operators.CompareString(RegKey, " ", false) == 0 | Operators.CompareString(RegKey, null, false) == 0)
@@ -2272,7 +2274,7 @@ namespace Small_Registry_Editor
 			bool ReturnValue = default;
 			try
 			{
-				RegKeyOut = RegKeyOut.OpenSubKey(reg32String1, true);
+				RegKeyOut = RegKeyOut.OpenSubKey(reg32String1, Writable);
 				ReturnValue = true;
 			}
 			catch (Exception ex)
@@ -2308,7 +2310,7 @@ namespace Small_Registry_Editor
 				string Key = KeyTreeView.SelectedNode.FullPath.ToString();
 				StringManipulationModule.RemoveMyComputer(ref Key);
 				regkey = null;
-				if (!this.RegistryWin32Formate(Key, ref regkey))
+				if (!this.RegistryWin32Formate(Key, ref regkey, false))
 				{
 					return;
 				}
@@ -2390,9 +2392,14 @@ namespace Small_Registry_Editor
 			else if (Operators.CompareString(valueType, "ExpandString".ToUpper(), false) == 0)
 			{
 				EditExStringForm Eef = Small_Registry_Editor.My.MyProject.Forms.EditExStringForm;
+				Microsoft.Win32.RegistryKey reg32 = null;
+				if (!this.RegistryWin32Formate(registryKey, ref reg32, false))
+				{
+					return;
+				}
 
 				Eef.ValueNameBox.Text = valueName;
-				Eef.ValueDataBox.Text = Small_Registry_Editor.My.MyProject.Computer.Registry.GetValue(registryKey, valueName, null).ToString();
+				Eef.ValueDataBox.Text = reg32.GetValue(valueName, null, Microsoft.Win32.RegistryValueOptions.DoNotExpandEnvironmentNames).ToString();
 
 				Eef = null;
 				Small_Registry_Editor.My.MyProject.Forms.EditExStringForm.ShowDialog();
@@ -2515,7 +2522,7 @@ namespace Small_Registry_Editor
 				ListViewItem contextValue = ValueListView.SelectedItems[0];
 				if (Operators.ConditionalCompareObjectEqual(contextValue.Tag, "(Default)", false))
 				{
-					reg32.SetValue("", string.Empty, Microsoft.Win32.RegistryValueKind.String);
+					reg32.DeleteValue("", false);
 					contextValue.SubItems[2].Text = "(value not set)";
 				}
 				else
@@ -2549,6 +2556,15 @@ namespace Small_Registry_Editor
 				return;
 			}
 
+			foreach (string Vof in reg32.GetValueNames())
+			{
+				if (Operators.CompareString(Vof.ToUpper(), NewValueName.ToUpper(), false) == 0)
+				{
+					Interaction.MsgBox("Value Already Exist.", MsgBoxStyle.Information);
+					return;
+				}
+			}
+
 			if (this.ReNameRegistry(ref reg32, ref strName, ref NewValueName))
 			{
 				ValueListView.SelectedItems[0].Text = NewValueName;
@@ -2563,7 +2579,7 @@ namespace Small_Registry_Editor
 			}
 			catch (Exception ex)
 			{
-				reg32.DeleteValue(NewValueName);
+				reg32.DeleteValue(NewValueName, false);
 				Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation);
 				return false;
 			}
@@ -2578,10 +2594,15 @@ namespace Small_Registry_Editor
 			while (true)
 			{
 				keyname = Interaction.InputBox("Enter Key Name ", "Registry SubKey");
+				if (Operators.CompareString(keyname, "", false) == 0)
+				{
+					return true;
+				}
+
 				bool retry = false;
 				foreach (string s1 in RegKey.GetSubKeyNames())
 				{
-					if (Operators.CompareString(keyname, s1, false) == 0)
+					if (Operators.CompareString(keyname, s1, true) == 0)
 					{
 						if (Interaction.MsgBox("Sub Key with Same name Exist!\r\nWould you like to try again?", MsgBoxStyle.YesNo | MsgBoxStyle.Critical | MsgBoxStyle.Question) == MsgBoxResult.Yes)
 						{
@@ -2600,7 +2621,7 @@ namespace Small_Registry_Editor
 			}
 
 			KeyNameOut = keyname;
-			RegKey.CreateSubKey(KeyNameOut);
+			RegKey.CreateSubKey(KeyNameOut).Close();
 			TreeView TView = KeyTreeView;
 			TView.SelectedNode.Expand();
 			TView.SelectedNode.Nodes.Add(KeyNameOut).Expand();
@@ -3240,7 +3261,7 @@ namespace Small_Registry_Editor
 			}
 
 			Microsoft.Win32.RegistryKey reg32 = null;
-			if (!this.RegistryWin32Formate(toRegistryKey, ref reg32))
+			if (!this.RegistryWin32Formate(toRegistryKey, ref reg32, false))
 			{
 				Interaction.MsgBox("Error in Registry Convertion.", MsgBoxStyle.Exclamation);
 				return;
@@ -3268,7 +3289,7 @@ namespace Small_Registry_Editor
 				string Key = ParrentNode.FullPath.ToString();
 				StringManipulationModule.RemoveMyComputer(ref Key);
 				regkey = null;
-				if (!this.RegistryWin32Formate(Key, ref regkey))
+				if (!this.RegistryWin32Formate(Key, ref regkey, false))
 				{
 					Interaction.MsgBox("Error ocured in win32 formation.", MsgBoxStyle.OkOnly);
 					return false;
@@ -3284,7 +3305,7 @@ namespace Small_Registry_Editor
 			ParrentNode.Expand();
 			foreach (TreeNode chNode in ParrentNode.Nodes)
 			{
-				if (Operators.CompareString(chNode.Text, SubKey, false) == 0)
+				if (Operators.CompareString(chNode.Text, SubKey, true) == 0)
 				{
 					FoundNode = chNode;
 					return true;

@@ -102,6 +102,18 @@ namespace Small_Registry_Editor.Tests
             Assert.Equal(RegistryValueKind.DWord, Key.GetValueKind("new"));
             Assert.Equal(5, Key.GetValue("new"));
             Assert.NotNull(Row("new"));
+            Key.SetValue("other", "keep");
+            SelectRow("new");
+            Answer("OTHER>OK", "OK");
+            Main.RenameToolStripMenuItem2.PerformClick();
+            Assert.Equal("Value Already Exist.", Said.Last());
+            Assert.Equal("keep", Key.GetValue("other"));
+            Assert.Equal(5, Key.GetValue("new"));
+            SelectRow("(Default)");
+            Answer("named>OK", "OK");
+            Main.RenameToolStripMenuItem2.PerformClick();
+            Assert.Null(Key.GetValue("named"));
+            Assert.NotNull(Row("(Default)"));
         }
 
         [Fact]
@@ -166,7 +178,7 @@ namespace Small_Registry_Editor.Tests
         public void Locate()
         {
             Key.CreateSubKey("child").SetValue("str", "text");
-            Answer(@"HKCU\software\" + KeyName + @"\child>OK");
+            Answer(@"HKCU\Software\" + KeyName.ToUpper() + @"\Child>OK");
             Main.LocateRegistryToolStripMenuItem.PerformClick();
             TreeNode node = Main.KeyTreeView.SelectedNode;
             Assert.Equal(@"My Computer\" + KeyPath + @"\child", node.FullPath);

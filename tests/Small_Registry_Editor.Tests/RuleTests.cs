@@ -33,18 +33,22 @@ namespace Small_Registry_Editor.Tests
         {
             RegistryKey key = Key;
             key.SetValue("str", "text");
+            key.SetValue("", @"C:\dir ""q""");
+            key.SetValue(@"a\b", "x");
             key.SetValue("bin", new byte[] { 1, 0xAB }, RegistryValueKind.Binary);
             key.SetValue("num", -1, RegistryValueKind.DWord);
-            key.SetValue("ex", "ab", RegistryValueKind.ExpandString);
-            key.SetValue("multi", new[] { "a", "b" }, RegistryValueKind.MultiString);
+            key.SetValue("ex", "%HOME%\u044F", RegistryValueKind.ExpandString);
+            key.SetValue("multi", new[] { "a\u044F", "\t" }, RegistryValueKind.MultiString);
             string text = "";
             Assert.True(Main.GetRegStr(KeyPath, ref text));
             Assert.StartsWith("\r\n[" + KeyPath + "]\r\n", text);
             Assert.Contains("\"str\"=\"text\"\r\n", text);
+            Assert.Contains("\r\n@=\"C:\\\\dir \\\"q\\\"\"\r\n", text);
+            Assert.Contains("\"a\\\\b\"=\"x\"\r\n", text);
             Assert.Contains("\"bin\"=hex:1,AB\r\n\r\n", text);
             Assert.Contains("\"num\"=dword:FFFFFFFF\r\n", text);
-            Assert.Contains("\"ex\"=hex(2):61,00,62,00,00,00\r\n", text);
-            Assert.Contains("\"multi\"=hex(7):61,00,00,00,62,00,00,00,00,00\r\n", text);
+            Assert.Contains("\"ex\"=hex(2):25,00,48,00,4F,00,4D,00,45,00,25,00,4F,04,00,00\r\n", text);
+            Assert.Contains("\"multi\"=hex(7):61,00,4F,04,00,00,09,00,00,00,00,00\r\n", text);
         }
 
         [Fact]
@@ -87,7 +91,7 @@ namespace Small_Registry_Editor.Tests
         {
             Key.CreateSubKey("child");
             Select();
-            Answer("child>OK", "Yes", "other>OK");
+            Answer("CHILD>OK", "Yes", "other>OK");
             Main.KeyToolStripMenuItem.PerformClick();
             Assert.Equal("Sub Key with Same name Exist!\r\nWould you like to try again?", Said[1]);
             Assert.NotNull(Key.OpenSubKey("other"));
@@ -122,7 +126,7 @@ namespace Small_Registry_Editor.Tests
         {
             RegistryKey key = Key;
             key.SetValue("num", 3, RegistryValueKind.DWord);
-            key.SetValue("ex", "old", RegistryValueKind.ExpandString);
+            key.SetValue("ex", "%HOME%old", RegistryValueKind.ExpandString);
             key.SetValue("multi", new[] { "old" }, RegistryValueKind.MultiString);
             key.SetValue("bin", new byte[] { 1 }, RegistryValueKind.Binary);
             Select();
@@ -130,7 +134,7 @@ namespace Small_Registry_Editor.Tests
             Answer("12>OK");
             Main.ModifyToolStripMenuItem1.PerformClick();
             SelectRow("ex");
-            Answer("new>OK");
+            Answer("OK");
             Main.ModifyToolStripMenuItem1.PerformClick();
             SelectRow("multi");
             Answer("a\r\nb>OK");
@@ -143,9 +147,10 @@ namespace Small_Registry_Editor.Tests
             Assert.Equal(new[] { "Edit DWORD Value", "Edit Expandable String", "Edit MultiString", "Editing of binary is not available in this version.", "Edit String" }, Said);
             Assert.Equal(12, Key.GetValue("num"));
             Assert.Equal(RegistryValueKind.ExpandString, Key.GetValueKind("ex"));
+            Assert.Equal("%HOME%old", Key.GetValue("ex", null, RegistryValueOptions.DoNotExpandEnvironmentNames));
             Assert.Equal(new[] { "a", "b" }, (string[])Key.GetValue("multi"));
             Assert.Equal("default", Key.GetValue(""));
-            Assert.Equal(new[] { "default", "1", "new", "a b ", "12" }, Main.ValueListView.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text));
+            Assert.Equal(new[] { "default", "1", Environment.ExpandEnvironmentVariables("%HOME%old"), "a b ", "12" }, Main.ValueListView.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text));
         }
 
         [Fact]
@@ -163,7 +168,7 @@ namespace Small_Registry_Editor.Tests
         }
 
         [Fact]
-        public void DeleteEmptiesTheDefaultValueAndNoOrMyComputerDeleteNothing()
+        public void DeleteRemovesTheDefaultValueAndNoOrMyComputerDeleteNothing()
         {
             Key.SetValue("", "text");
             Key.SetValue("str", "text");
@@ -171,7 +176,7 @@ namespace Small_Registry_Editor.Tests
             SelectRow("(Default)");
             Answer("Yes");
             Main.DeleteToolStripMenuItem2.PerformClick();
-            Assert.Equal("", Key.GetValue(""));
+            Assert.Null(Key.GetValue(""));
             Assert.Equal("(value not set)", Row("(Default)").SubItems[2].Text);
             SelectRow("str");
             Answer("No");
