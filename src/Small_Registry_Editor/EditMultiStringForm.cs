@@ -60,71 +60,46 @@ namespace Small_Registry_Editor
             this.Label1 = new Label();
             this.Label2 = new Label();
             this.SuspendLayout();
-            TextBox valueNameBox = this.ValueNameBox;
-            Point location = new Point(12, 30);
-            valueNameBox.Location = location;
+            this.ValueNameBox.Location = new Point(12, 30);
             this.ValueNameBox.Name = "ValueNameBox";
             this.ValueNameBox.ReadOnly = true;
-            TextBox box2 = this.ValueNameBox;
-            Size size = new Size(0x129, 20);
-            box2.Size = size;
+            this.ValueNameBox.Size = new Size(297, 20);
             this.ValueNameBox.TabIndex = 3;
-            TextBox valueDataBox = this.ValueDataBox;
-            location = new Point(12, 0x4d);
-            valueDataBox.Location = location;
+            this.ValueDataBox.Location = new Point(12, 77);
             this.ValueDataBox.Multiline = true;
             this.ValueDataBox.Name = "ValueDataBox";
             this.ValueDataBox.ScrollBars = ScrollBars.Both;
-            TextBox box3 = this.ValueDataBox;
-            size = new Size(0x129, 0x9e);
-            box3.Size = size;
+            this.ValueDataBox.Size = new Size(297, 158);
             this.ValueDataBox.TabIndex = 0;
-            Button button1 = this.Button1;
-            location = new Point(0x86, 0xf1);
-            button1.Location = location;
+            this.Button1.Location = new Point(134, 241);
             this.Button1.Name = "Button1";
-            Button button2 = this.Button1;
-            size = new Size(0x4b, 0x17);
-            button2.Size = size;
+            this.Button1.Size = new Size(75, 23);
             this.Button1.TabIndex = 1;
             this.Button1.Text = "OK";
             this.Button1.UseVisualStyleBackColor = true;
             this.Button2.DialogResult = DialogResult.Cancel;
-            Button button3 = this.Button2;
-            location = new Point(0xd7, 0xf1);
-            button3.Location = location;
+            this.Button2.Location = new Point(215, 241);
             this.Button2.Name = "Button2";
-            Button button4 = this.Button2;
-            size = new Size(0x4b, 0x17);
-            button4.Size = size;
+            this.Button2.Size = new Size(75, 23);
             this.Button2.TabIndex = 2;
             this.Button2.Text = "Cancle";
             this.Button2.UseVisualStyleBackColor = true;
             this.Label1.AutoSize = true;
-            Label label = this.Label1;
-            location = new Point(12, 12);
-            label.Location = location;
+            this.Label1.Location = new Point(12, 12);
             this.Label1.Name = "Label1";
-            Label label2 = this.Label1;
-            size = new Size(0x47, 13);
-            label2.Size = size;
+            this.Label1.Size = new Size(71, 13);
             this.Label1.TabIndex = 5;
             this.Label1.Text = "Value Name :";
             this.Label2.AutoSize = true;
-            Label label3 = this.Label2;
-            location = new Point(12, 0x3a);
-            label3.Location = location;
+            this.Label2.Location = new Point(12, 58);
             this.Label2.Name = "Label2";
-            Label label4 = this.Label2;
-            size = new Size(0x42, 13);
-            label4.Size = size;
+            this.Label2.Size = new Size(66, 13);
             this.Label2.TabIndex = 6;
             this.Label2.Text = "Value Data :";
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.CancelButton = this.Button2;
-            size = new Size(0x141, 270);
-            this.ClientSize = size;
+            this.ClientSize = new Size(321, 270);
             this.Controls.Add(this.Label2);
             this.Controls.Add(this.Label1);
             this.Controls.Add(this.Button2);
@@ -147,10 +122,10 @@ namespace Small_Registry_Editor
         {
             try
             {
-                string rootKeyName = MyProject.Forms.MainFormSmartRegistry.KeyLabel.Text;
-                rootKeyName = rootKeyName.Remove(0, 12);
-                MyProject.Computer.Registry.SetValue(rootKeyName, this.ValueNameBox.Text, this.ValueDataBox.Lines, RegistryValueKind.MultiString);
-                string[] valueData = (string[])MyProject.Computer.Registry.GetValue(rootKeyName, this.ValueNameBox.Text, null);
+                string keyName = MyProject.Forms.MainFormSmartRegistry.KeyLabel.Text;
+                keyName = keyName.Remove(0, 12);
+                MyProject.Computer.Registry.SetValue(keyName, this.ValueNameBox.Text, this.ValueDataBox.Lines, RegistryValueKind.MultiString);
+                string[] valueData = (string[])MyProject.Computer.Registry.GetValue(keyName, this.ValueNameBox.Text, null);
                 if (valueData.Length > 0)
                 {
                     string oneLine = "";
@@ -170,8 +145,7 @@ namespace Small_Registry_Editor
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception exc = ex;
-                Interaction.MsgBox(exc.Message, MsgBoxStyle.OkOnly, null);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
             this.Close();
