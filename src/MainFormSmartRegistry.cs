@@ -1936,17 +1936,17 @@ namespace Small_Registry_Editor
 								{
 									byte[] bin = (byte[])regkey.GetValue(st);
 									string bst = "";
-									long i;
-									var loopTo = (long)(bin.Length - 1);
-									for (i = 0L; i <= loopTo; i++)
+									int i;
+									var loopTo = bin.Length - 1;
+									for (i = 0; i <= loopTo; i++)
 									{
 										if (i != bin.Length - 1)
 										{
-											bst = bst + Conversion.Hex(bin[(int)i]).ToString() + " ";
+											bst = bst + Conversion.Hex(bin[i]) + " ";
 										}
 										else
 										{
-											bst = bst + Conversion.Hex(bin[(int)i]).ToString();
+											bst = bst + Conversion.Hex(bin[i]);
 										}
 
 									}
@@ -2076,17 +2076,17 @@ namespace Small_Registry_Editor
 						{
 							StrOut = StrOut + regName + "=hex:";
 							byte[] bin = (byte[])Regedit32.GetValue(regV);
-							long i;
-							var loopTo = (long)(bin.Length - 1);
-							for (i = 0L; i <= loopTo; i++)
+							int i;
+							var loopTo = bin.Length - 1;
+							for (i = 0; i <= loopTo; i++)
 							{
 								if (i != bin.Length - 1)
 								{
-									StrOut = StrOut + Conversion.Hex(bin[(int)i]).ToString() + ",";
+									StrOut = StrOut + Conversion.Hex(bin[i]) + ",";
 								}
 								else
 								{
-									StrOut = StrOut + Conversion.Hex(bin[(int)i]).ToString() + "\r\n";
+									StrOut = StrOut + Conversion.Hex(bin[i]) + "\r\n";
 								}
 							}
 
@@ -2096,7 +2096,7 @@ namespace Small_Registry_Editor
 
 					case Microsoft.Win32.RegistryValueKind.DWord:
 						{
-							StrOut = StrOut + regName + "=dword:" + Conversion.Hex(RuntimeHelpers.GetObjectValue(Regedit32.GetValue(regV))).ToString() + "\r\n";
+							StrOut = StrOut + regName + "=dword:" + Conversion.Hex(Regedit32.GetValue(regV)) + "\r\n";
 							break;
 						}
 
@@ -2104,11 +2104,11 @@ namespace Small_Registry_Editor
 						{
 							StrOut = StrOut + regName + "=hex(2):";
 							char[] VString = Conversions.ToCharArrayRankOne(Regedit32.GetValue(regV, null, Microsoft.Win32.RegistryValueOptions.DoNotExpandEnvironmentNames));
-							long i;
-							var loopTo1 = (long)(VString.Length - 1);
-							for (i = 0L; i <= loopTo1; i++)
+							int i;
+							var loopTo1 = VString.Length - 1;
+							for (i = 0; i <= loopTo1; i++)
 							{
-								StrOut = StrOut + BitConverter.ToString(BitConverter.GetBytes(VString[(int)i])).Replace("-", ",") + ",";
+								StrOut = StrOut + BitConverter.ToString(BitConverter.GetBytes(VString[i])).Replace("-", ",") + ",";
 							}
 
 							StrOut = StrOut + "00,00\r\n";
@@ -2290,7 +2290,7 @@ namespace Small_Registry_Editor
 
 		private void KeyTreeView_AfterSelect(object sender, TreeViewEventArgs e)
 		{
-			KeyLabel.Text = KeyTreeView.SelectedNode.FullPath.ToString();
+			KeyLabel.Text = KeyTreeView.SelectedNode.FullPath;
 			if (Operators.CompareString(KeyTreeView.SelectedNode.Name, "My Computer", false) == 0)
 			{
 				if (KeyTreeView.SelectedNode.Nodes.Count != 0)
@@ -2307,7 +2307,7 @@ namespace Small_Registry_Editor
 			else
 			{
 				Microsoft.Win32.RegistryKey regkey;
-				string Key = KeyTreeView.SelectedNode.FullPath.ToString();
+				string Key = KeyTreeView.SelectedNode.FullPath;
 				StringManipulationModule.RemoveMyComputer(ref Key);
 				regkey = null;
 				if (!this.RegistryWin32Formate(Key, ref regkey, false))
@@ -2574,7 +2574,7 @@ namespace Small_Registry_Editor
 		{
 			try
 			{
-				reg32.SetValue(NewValueName, RuntimeHelpers.GetObjectValue(reg32.GetValue(valueName)), reg32.GetValueKind(valueName));
+				reg32.SetValue(NewValueName, reg32.GetValue(valueName), reg32.GetValueKind(valueName));
 				reg32.DeleteValue(valueName);
 			}
 			catch (Exception ex)
@@ -2651,7 +2651,7 @@ namespace Small_Registry_Editor
 
 		private void ModifyToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
-			ValueListView_DoubleClicked(RuntimeHelpers.GetObjectValue(sender), e);
+			ValueListView_DoubleClicked(sender, e);
 		}
 		private void StringValueToolStripMenuItem_Click(object sender, EventArgs e)
 		{
@@ -2758,7 +2758,7 @@ namespace Small_Registry_Editor
 				var NewItem = new ListViewItem();
 				NewItem.Text = NewValueName;
 				NewItem.SubItems.Add("Binary");
-				NewItem.SubItems.Add(Conversions.ToString(0));
+				NewItem.SubItems.Add("0");
 				ValueListView.Items.Add(NewItem);
 			}
 			catch (Exception ex)
@@ -2813,7 +2813,7 @@ namespace Small_Registry_Editor
 				var NewItem = new ListViewItem();
 				NewItem.Text = NewValueName;
 				NewItem.SubItems.Add("DWord");
-				NewItem.SubItems.Add(Conversions.ToString(0));
+				NewItem.SubItems.Add("0");
 				ValueListView.Items.Add(NewItem);
 			}
 			catch (Exception ex)
@@ -3159,11 +3159,11 @@ namespace Small_Registry_Editor
 				string temp = "";
 				if (b <= 9 & b >= 0)
 				{
-					temp = "0" + Conversion.Hex(byt[i]).ToString();
+					temp = "0" + Conversion.Hex(byt[i]);
 				}
 				else
 				{
-					temp = Conversion.Hex(byt[i]).ToString();
+					temp = Conversion.Hex(byt[i]);
 				}
 
 				if ((i + 1) % 8 == 0)
@@ -3252,7 +3252,7 @@ namespace Small_Registry_Editor
 
 			parentNode.EnsureVisible();
 			parentNode.BackColor = Color.LightBlue;
-			KeyLabel.Text = parentNode.FullPath.ToString();
+			KeyLabel.Text = parentNode.FullPath;
 			string toRegistryKey = KeyLabel.Text;
 			if (!StringManipulationModule.RemoveMyComputer(ref toRegistryKey))
 			{
@@ -3271,7 +3271,7 @@ namespace Small_Registry_Editor
 		}
 		private bool SearchKey(ref TreeNode ParrentNode, string SubKey, [System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue(null)] ref TreeNode FoundNode)
 		{
-			string ParentKey = ParrentNode.FullPath.ToString();
+			string ParentKey = ParrentNode.FullPath;
 			if (Operators.CompareString(ParrentNode.Name, "My Computer", false) == 0)
 			{
 				if (ParrentNode.Nodes.Count == 0)
@@ -3286,7 +3286,7 @@ namespace Small_Registry_Editor
 			else
 			{
 				Microsoft.Win32.RegistryKey regkey;
-				string Key = ParrentNode.FullPath.ToString();
+				string Key = ParrentNode.FullPath;
 				StringManipulationModule.RemoveMyComputer(ref Key);
 				regkey = null;
 				if (!this.RegistryWin32Formate(Key, ref regkey, false))
