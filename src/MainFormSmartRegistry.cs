@@ -1842,11 +1842,10 @@ namespace Small_Registry_Editor
 					{
 						foreach (string sSubKey in RegKey.GetSubKeyNames())
 						{
-							string skey = sSubKey;
 							bool found = false;
 							foreach (TreeNode tTreeNode in temp_col)
 							{
-								if (Operators.CompareString(skey, tTreeNode.Text, false) == 0)
+								if (Operators.CompareString(sSubKey, tTreeNode.Text, false) == 0)
 								{
 									temp_col.Remove(tTreeNode);
 									found = true;
@@ -1902,8 +1901,7 @@ namespace Small_Registry_Editor
 		}
 		private bool BuildValueListView(ref Microsoft.Win32.RegistryKey regkey, ref ListView LV, ref Exception ex)
 		{
-			ListView temp = LV;
-			temp.Items.Clear();
+			LV.Items.Clear();
 			try
 			{
 				ArrayList valcol = new ArrayList();
@@ -1919,17 +1917,17 @@ namespace Small_Registry_Editor
 					if (Operators.CompareString(st, "", false) == 0 | Operators.CompareString(st, null, false) == 0 | Operators.CompareString(st, string.Empty, false) == 0)
 					{
 
-						temp.Items.Add("(Default)");
-						temp.Items[temp.Items.Count - 1].SubItems.Add("String");
-						temp.Items[temp.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
-						temp.Items[temp.Items.Count - 1].Tag = "(Default)";
-						temp.Items[temp.Items.Count - 1].ImageKey = "str.jpg";
+						LV.Items.Add("(Default)");
+						LV.Items[LV.Items.Count - 1].SubItems.Add("String");
+						LV.Items[LV.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
+						LV.Items[LV.Items.Count - 1].Tag = "(Default)";
+						LV.Items[LV.Items.Count - 1].ImageKey = "str.jpg";
 						flag = true;
 					}
 					else
 					{
-						temp.Items.Add(st);
-						temp.Items[temp.Items.Count - 1].SubItems.Add(regkey.GetValueKind(st).ToString());
+						LV.Items.Add(st);
+						LV.Items[LV.Items.Count - 1].SubItems.Add(regkey.GetValueKind(st).ToString());
 						switch (regkey.GetValueKind(st))
 						{
 							case Microsoft.Win32.RegistryValueKind.Binary:
@@ -1951,22 +1949,22 @@ namespace Small_Registry_Editor
 
 									}
 
-									temp.Items[temp.Items.Count - 1].SubItems.Add(bst);
-									temp.Items[temp.Items.Count - 1].ImageKey = "dword.jpg";
+									LV.Items[LV.Items.Count - 1].SubItems.Add(bst);
+									LV.Items[LV.Items.Count - 1].ImageKey = "dword.jpg";
 									break;
 								}
 
 							case Microsoft.Win32.RegistryValueKind.DWord:
 								{
-									temp.Items[temp.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
-									temp.Items[temp.Items.Count - 1].ImageKey = "dword.jpg";
+									LV.Items[LV.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
+									LV.Items[LV.Items.Count - 1].ImageKey = "dword.jpg";
 									break;
 								}
 
 							case Microsoft.Win32.RegistryValueKind.ExpandString:
 								{
-									temp.Items[temp.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
-									temp.Items[temp.Items.Count - 1].ImageKey = "str.jpg";
+									LV.Items[LV.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
+									LV.Items[LV.Items.Count - 1].ImageKey = "str.jpg";
 									break;
 								}
 
@@ -1975,8 +1973,8 @@ namespace Small_Registry_Editor
 									var ms = (string[])regkey.GetValue(st);
 									if (ms.Length <= 0)
 									{
-										temp.Items[temp.Items.Count - 1].SubItems.Add("");
-										temp.Items[temp.Items.Count - 1].ImageKey = "str.jpg";
+										LV.Items[LV.Items.Count - 1].SubItems.Add("");
+										LV.Items[LV.Items.Count - 1].ImageKey = "str.jpg";
 										break;
 									}
 									else
@@ -1989,22 +1987,22 @@ namespace Small_Registry_Editor
 											mst = mst + ms[j] + " ";
 										}
 
-										temp.Items[temp.Items.Count - 1].SubItems.Add(mst);
-										temp.Items[temp.Items.Count - 1].ImageKey = "str.jpg";
+										LV.Items[LV.Items.Count - 1].SubItems.Add(mst);
+										LV.Items[LV.Items.Count - 1].ImageKey = "str.jpg";
 										break;
 									}
 								}
 
 							case Microsoft.Win32.RegistryValueKind.String:
 								{
-									temp.Items[temp.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
-									temp.Items[temp.Items.Count - 1].ImageKey = "str.jpg";
+									LV.Items[LV.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
+									LV.Items[LV.Items.Count - 1].ImageKey = "str.jpg";
 									break;
 								}
 
 							default:
 								{
-									temp.Items[temp.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
+									LV.Items[LV.Items.Count - 1].SubItems.Add(regkey.GetValue(st).ToString());
 									break;
 								}
 						}
@@ -2019,7 +2017,7 @@ namespace Small_Registry_Editor
 					itm.SubItems.Add("(value not set)");
 					itm.Tag = "(Default)";
 					itm.ImageKey = "str.jpg";
-					temp.Items.Insert(0, itm);
+					LV.Items.Insert(0, itm);
 				}
 			}
 			catch (Exception ex1)
@@ -2028,7 +2026,6 @@ namespace Small_Registry_Editor
 				Interaction.MsgBox("Error in Listview building.", MsgBoxStyle.Exclamation);
 				return false;
 			}
-			temp = null;
 			LV.Sorting = SortOrder.Ascending;
 			LV.Sort();
 			LV.Sorting = SortOrder.None;
@@ -2306,10 +2303,9 @@ namespace Small_Registry_Editor
 			}
 			else
 			{
-				Microsoft.Win32.RegistryKey regkey;
 				string Key = KeyTreeView.SelectedNode.FullPath;
 				StringManipulationModule.RemoveMyComputer(ref Key);
-				regkey = null;
+				Microsoft.Win32.RegistryKey regkey = null;
 				if (!this.RegistryWin32Formate(Key, ref regkey, false))
 				{
 					return;
@@ -2345,9 +2341,8 @@ namespace Small_Registry_Editor
 
 			string registryKey = KeyLabel.Text;
 			StringManipulationModule.RemoveMyComputer(ref registryKey);
-			var value = new ListViewItem();
 			string valueName = string.Empty;
-			value = ValueListView.SelectedItems[0];
+			ListViewItem value = ValueListView.SelectedItems[0];
 			if (Operators.ConditionalCompareObjectEqual(value.Tag, "(Default)", false))
 			{
 				EditStringForm f = Small_Registry_Editor.My.MyProject.Forms.EditStringForm;
@@ -2362,8 +2357,7 @@ namespace Small_Registry_Editor
 					f.ValueDataBox.Text = "";
 				}
 
-				f = null;
-				Small_Registry_Editor.My.MyProject.Forms.EditStringForm.ShowDialog();
+				f.ShowDialog();
 				return;
 			}
 
@@ -2376,8 +2370,7 @@ namespace Small_Registry_Editor
 				ef.ValueNameBox.Text = valueName;
 				ef.ValueDataBox.Text = Small_Registry_Editor.My.MyProject.Computer.Registry.GetValue(registryKey, valueName, null).ToString();
 
-				ef = null;
-				Small_Registry_Editor.My.MyProject.Forms.EditStringForm.ShowDialog();
+				ef.ShowDialog();
 			}
 			else if (Operators.CompareString(valueType, "DWord".ToUpper(), false) == 0)
 			{
@@ -2386,8 +2379,7 @@ namespace Small_Registry_Editor
 				DF.ValueNameBox.Text = valueName;
 				DF.ValueDataBox.Text = Small_Registry_Editor.My.MyProject.Computer.Registry.GetValue(registryKey, valueName, null).ToString();
 
-				DF = null;
-				Small_Registry_Editor.My.MyProject.Forms.DWordForm.ShowDialog();
+				DF.ShowDialog();
 			}
 			else if (Operators.CompareString(valueType, "ExpandString".ToUpper(), false) == 0)
 			{
@@ -2401,8 +2393,7 @@ namespace Small_Registry_Editor
 				Eef.ValueNameBox.Text = valueName;
 				Eef.ValueDataBox.Text = reg32.GetValue(valueName, null, Microsoft.Win32.RegistryValueOptions.DoNotExpandEnvironmentNames).ToString();
 
-				Eef = null;
-				Small_Registry_Editor.My.MyProject.Forms.EditExStringForm.ShowDialog();
+				Eef.ShowDialog();
 			}
 			else if (Operators.CompareString(valueType, "MultiString".ToUpper(), false) == 0)
 			{
@@ -2411,8 +2402,7 @@ namespace Small_Registry_Editor
 				frm.ValueNameBox.Text = valueName;
 				frm.ValueDataBox.Lines = (string[])Small_Registry_Editor.My.MyProject.Computer.Registry.GetValue(registryKey, valueName, null);
 
-				frm = null;
-				Small_Registry_Editor.My.MyProject.Forms.EditMultiStringForm.ShowDialog();
+				frm.ShowDialog();
 			}
 			else if (Operators.CompareString(valueType, "Binary".ToUpper(), false) == 0)
 			{
@@ -2490,7 +2480,6 @@ namespace Small_Registry_Editor
 				return;
 			}
 			KeyTreeView.SelectedNode.Expand();
-			keyOut = null;
 			if (!this.CreateKey(ref rKey, ref keyOut))
 			{
 				Interaction.MsgBox("Error During Registry Creation.", MsgBoxStyle.Exclamation);
@@ -2549,8 +2538,7 @@ namespace Small_Registry_Editor
 				return;
 			}
 			string strName = ValueListView.SelectedItems[0].Text;
-			string NewValueName = null;
-			NewValueName = Interaction.InputBox("Enter new name : ", "Registry Rename...");
+			string NewValueName = Interaction.InputBox("Enter new name : ", "Registry Rename...");
 			if (NewValueName == null | Operators.CompareString(NewValueName, "", false) == 0)
 			{
 				return;
@@ -2622,10 +2610,8 @@ namespace Small_Registry_Editor
 
 			KeyNameOut = keyname;
 			RegKey.CreateSubKey(KeyNameOut).Close();
-			TreeView TView = KeyTreeView;
-			TView.SelectedNode.Expand();
-			TView.SelectedNode.Nodes.Add(KeyNameOut).Expand();
-			TView = null;
+			KeyTreeView.SelectedNode.Expand();
+			KeyTreeView.SelectedNode.Nodes.Add(KeyNameOut).Expand();
 			return true;
 		}
 		private bool CheckKey(string Key, [System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue(null)] ref string KeyOut, [System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue(null)] ref Microsoft.Win32.RegistryKey Reg32Key)
@@ -2667,7 +2653,6 @@ namespace Small_Registry_Editor
 			string NewValueName = null;
 			while (true)
 			{
-				NewValueName = null;
 				NewValueName = Interaction.InputBox("Enter new name : ", "Registry Rename...");
 				if (NewValueName == null | Operators.CompareString(NewValueName, "", false) == 0)
 				{
@@ -2722,7 +2707,6 @@ namespace Small_Registry_Editor
 			string NewValueName = null;
 			while (true)
 			{
-				NewValueName = null;
 				NewValueName = Interaction.InputBox("Enter new name : ", "Registry Rename...");
 				if (NewValueName == null | Operators.CompareString(NewValueName, "", false) == 0)
 				{
@@ -2753,7 +2737,6 @@ namespace Small_Registry_Editor
 			{
 				string binstr = "";
 				var ASCII = new System.Text.ASCIIEncoding();
-				ASCII.GetBytes(binstr);
 				reg32.SetValue(NewValueName, ASCII.GetBytes(binstr), Microsoft.Win32.RegistryValueKind.Binary);
 				var NewItem = new ListViewItem();
 				NewItem.Text = NewValueName;
@@ -2780,7 +2763,6 @@ namespace Small_Registry_Editor
 			string NewValueName = null;
 			while (true)
 			{
-				NewValueName = null;
 				NewValueName = Interaction.InputBox("Enter new name : ", "Registry Rename...");
 				if (NewValueName == null | Operators.CompareString(NewValueName, "", false) == 0)
 				{
@@ -2835,7 +2817,6 @@ namespace Small_Registry_Editor
 			string NewValueName = null;
 			while (true)
 			{
-				NewValueName = null;
 				NewValueName = Interaction.InputBox("Enter new name : ", "Registry Rename...");
 				if (NewValueName == null | Operators.CompareString(NewValueName, "", false) == 0)
 				{
@@ -2891,7 +2872,6 @@ namespace Small_Registry_Editor
 			string NewValueName = null;
 			while (true)
 			{
-				NewValueName = null;
 				NewValueName = Interaction.InputBox("Enter new name : ", "Registry Rename...");
 				if (NewValueName == null | Operators.CompareString(NewValueName, "", false) == 0)
 				{
@@ -3112,8 +3092,7 @@ namespace Small_Registry_Editor
 			try
 			{
 				var dEncoder = new System.Text.ASCIIEncoding();
-				string UntChars = "";
-				UntChars = dEncoder.GetString(dBytes);
+				string UntChars = dEncoder.GetString(dBytes);
 				int j = 0;
 				str = "";
 				var loopTo = UntChars.Length - 1;
@@ -3222,8 +3201,7 @@ namespace Small_Registry_Editor
 
 		private void LocateRegistryToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			string SerarchKey = null;
-			SerarchKey = Interaction.InputBox("Enter Registry Key", "SRE");
+			string SerarchKey = Interaction.InputBox("Enter Registry Key", "SRE");
 			if (Operators.CompareString(SerarchKey, null, false) == 0 | Operators.CompareString(SerarchKey, "", false) == 0 | Operators.CompareString(SerarchKey, string.Empty, false) == 0)
 			{
 				return;
@@ -3232,8 +3210,7 @@ namespace Small_Registry_Editor
 			var parentNode = KeyTreeView.Nodes[0];
 			ArrayList skey = new ArrayList();
 			skey.AddRange(SerarchKey.Split('\\'));
-			Microsoft.Win32.RegistryKey rkey;
-			rkey = null;
+			Microsoft.Win32.RegistryKey rkey = null;
 			if (!this.RegistryWin32Formate(Conversions.ToString(skey[0]), ref rkey))
 			{
 				return;
@@ -3271,7 +3248,6 @@ namespace Small_Registry_Editor
 		}
 		private bool SearchKey(ref TreeNode ParrentNode, string SubKey, [System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue(null)] ref TreeNode FoundNode)
 		{
-			string ParentKey = ParrentNode.FullPath;
 			if (Operators.CompareString(ParrentNode.Name, "My Computer", false) == 0)
 			{
 				if (ParrentNode.Nodes.Count == 0)
@@ -3285,10 +3261,9 @@ namespace Small_Registry_Editor
 			}
 			else
 			{
-				Microsoft.Win32.RegistryKey regkey;
 				string Key = ParrentNode.FullPath;
 				StringManipulationModule.RemoveMyComputer(ref Key);
-				regkey = null;
+				Microsoft.Win32.RegistryKey regkey = null;
 				if (!this.RegistryWin32Formate(Key, ref regkey, false))
 				{
 					Interaction.MsgBox("Error ocured in win32 formation.", MsgBoxStyle.OkOnly);
