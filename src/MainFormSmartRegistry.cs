@@ -2042,37 +2042,37 @@ namespace Small_Registry_Editor
 		/// <remarks></remarks>
 		internal bool GetRegStr(string Key, ref string StrOut, bool ScanSubKeyOfThisKey = false, bool ScanAllKeyOfThisKey = false)
 		{
-			Microsoft.Win32.RegistryKey Regedit32 = null;
+			Microsoft.Win32.RegistryKey RegKey = null;
 			StringManipulationModule.RemoveMyComputer(ref Key);
-			if (!this.RegistryWin32Formate(Key, ref Regedit32, false))
+			if (!this.RegistryWin32Formate(Key, ref RegKey, false))
 			{
 				Interaction.MsgBox("Problem in registry conversion.", MsgBoxStyle.OkOnly);
 				return false;
 			}
 
-			ArrayList VValue = new ArrayList();
-			if (!this.CollectRegistryKeyValue(Regedit32, ref VValue))
+			ArrayList ValueNames = new ArrayList();
+			if (!this.CollectRegistryKeyValue(RegKey, ref ValueNames))
 			{
 				return false;
 			}
 
 			StrOut = StrOut + "\r\n[" + Key + "]\r\n";
-			foreach (object VValues in VValue)
+			foreach (object ValueName in ValueNames)
 			{
-				string regV = Conversions.ToString(VValues);
+				string regV = Conversions.ToString(ValueName);
 				string regName = Operators.CompareString(regV, "", false) == 0 ? "@" : "\"" + regV.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
-				switch (Regedit32.GetValueKind(regV))
+				switch (RegKey.GetValueKind(regV))
 				{
 					case Microsoft.Win32.RegistryValueKind.String:
 						{
-							StrOut = StrOut + regName + "=\"" + Regedit32.GetValue(regV).ToString().Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"\r\n";
+							StrOut = StrOut + regName + "=\"" + RegKey.GetValue(regV).ToString().Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"\r\n";
 							break;
 						}
 
 					case Microsoft.Win32.RegistryValueKind.Binary:
 						{
 							StrOut = StrOut + regName + "=hex:";
-							byte[] bin = (byte[])Regedit32.GetValue(regV);
+							byte[] bin = (byte[])RegKey.GetValue(regV);
 							int i;
 							var loopTo = bin.Length - 1;
 							for (i = 0; i <= loopTo; i++)
@@ -2093,14 +2093,14 @@ namespace Small_Registry_Editor
 
 					case Microsoft.Win32.RegistryValueKind.DWord:
 						{
-							StrOut = StrOut + regName + "=dword:" + Conversion.Hex(Regedit32.GetValue(regV)) + "\r\n";
+							StrOut = StrOut + regName + "=dword:" + Conversion.Hex(RegKey.GetValue(regV)) + "\r\n";
 							break;
 						}
 
 					case Microsoft.Win32.RegistryValueKind.ExpandString:
 						{
 							StrOut = StrOut + regName + "=hex(2):";
-							char[] VString = Conversions.ToCharArrayRankOne(Regedit32.GetValue(regV, null, Microsoft.Win32.RegistryValueOptions.DoNotExpandEnvironmentNames));
+							char[] VString = Conversions.ToCharArrayRankOne(RegKey.GetValue(regV, null, Microsoft.Win32.RegistryValueOptions.DoNotExpandEnvironmentNames));
 							int i;
 							var loopTo1 = VString.Length - 1;
 							for (i = 0; i <= loopTo1; i++)
@@ -2115,7 +2115,7 @@ namespace Small_Registry_Editor
 					case Microsoft.Win32.RegistryValueKind.MultiString:
 						{
 							StrOut = StrOut + regName + "=hex(7):";
-							var MS = (string[])Regedit32.GetValue(regV);
+							var MS = (string[])RegKey.GetValue(regV);
 							foreach (var MU in MS)
 							{
 								foreach (char C in MU.ToCharArray())
@@ -2134,13 +2134,13 @@ namespace Small_Registry_Editor
 
 			if (ScanSubKeyOfThisKey)
 			{
-				foreach (string subkey in Regedit32.GetSubKeyNames())
+				foreach (string subkey in RegKey.GetSubKeyNames())
 				{
 					this.GetRegStr(Key + "\\" + subkey, ref StrOut, ScanAllKeyOfThisKey, ScanAllKeyOfThisKey);
 				}
 			}
 
-			Regedit32.Close();
+			RegKey.Close();
 			return true;
 		}
 		/// <summary>
@@ -2155,9 +2155,9 @@ namespace Small_Registry_Editor
 		{
 			try
 			{
-				foreach (string VValue in RegKey.GetValueNames())
+				foreach (string ValueName in RegKey.GetValueNames())
 				{
-					RegValueCollection.Add(VValue);
+					RegValueCollection.Add(ValueName);
 				}
 			}
 			catch (Exception ex)
@@ -2183,11 +2183,11 @@ namespace Small_Registry_Editor
 				return false;
 			}
 
-			ArrayList reg32 = new ArrayList();
-			reg32.AddRange(RegKey.Split('\\'));
+			ArrayList KeyParts = new ArrayList();
+			KeyParts.AddRange(RegKey.Split('\\'));
 			RegKeyOut = null;
 
-			string reg32String = reg32[0].ToString().ToUpper();
+			string reg32String = KeyParts[0].ToString().ToUpper();
 			if (Operators.CompareString(reg32String, "HKEY_CURRENT_USER", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.CurrentUser;
@@ -2247,25 +2247,25 @@ namespace Small_Registry_Editor
 			else
 			{
 				Interaction.MsgBox("Problem to detect Root Key.", MsgBoxStyle.Exclamation);
-				Interaction.MsgBox(reg32[0].ToString().ToUpper(), MsgBoxStyle.OkOnly);
+				Interaction.MsgBox(KeyParts[0].ToString().ToUpper(), MsgBoxStyle.OkOnly);
 				return false;
 			}
-			if (reg32.Count <= 1)
+			if (KeyParts.Count <= 1)
 			{
 				return true;
 			}
 
-			if (Operators.CompareString(reg32[1].ToString(), "", false) == 0)
+			if (Operators.CompareString(KeyParts[1].ToString(), "", false) == 0)
 			{
 				return false;
 			}
 
 			string reg32String1 = "";
 			int i;
-			var loopTo = reg32.Count - 1;
+			var loopTo = KeyParts.Count - 1;
 			for (i = 1; i <= loopTo; i++)
 			{
-				reg32String1 = reg32String1 + reg32[i].ToString() + @"\";
+				reg32String1 = reg32String1 + KeyParts[i].ToString() + @"\";
 			}
 			reg32String1 = reg32String1.TrimEnd('\\');
 			bool ReturnValue = default;
@@ -2544,9 +2544,9 @@ namespace Small_Registry_Editor
 				return;
 			}
 
-			foreach (string Vof in reg32.GetValueNames())
+			foreach (string ValueName in reg32.GetValueNames())
 			{
-				if (Operators.CompareString(Vof.ToUpper(), NewValueName.ToUpper(), false) == 0)
+				if (Operators.CompareString(ValueName.ToUpper(), NewValueName.ToUpper(), false) == 0)
 				{
 					Interaction.MsgBox("Value Already Exist.", MsgBoxStyle.Information);
 					return;
@@ -2660,9 +2660,9 @@ namespace Small_Registry_Editor
 				}
 
 				bool exists = false;
-				foreach (string Vof in reg32.GetValueNames())
+				foreach (string ValueName in reg32.GetValueNames())
 				{
-					if (Operators.CompareString(Vof.ToUpper(), NewValueName.ToUpper(), false) == 0)
+					if (Operators.CompareString(ValueName.ToUpper(), NewValueName.ToUpper(), false) == 0)
 					{
 						if (Interaction.MsgBox("Value Already Exist.", MsgBoxStyle.Information) != MsgBoxResult.Ok)
 						{
@@ -2714,9 +2714,9 @@ namespace Small_Registry_Editor
 				}
 
 				bool exists = false;
-				foreach (string Vof in reg32.GetValueNames())
+				foreach (string ValueName in reg32.GetValueNames())
 				{
-					if (Operators.CompareString(Vof.ToUpper(), NewValueName.ToUpper(), false) == 0)
+					if (Operators.CompareString(ValueName.ToUpper(), NewValueName.ToUpper(), false) == 0)
 					{
 						if (Interaction.MsgBox("Value Already Exist.", MsgBoxStyle.Information) != MsgBoxResult.Ok)
 						{
@@ -2770,9 +2770,9 @@ namespace Small_Registry_Editor
 				}
 
 				bool exists = false;
-				foreach (string Vof in reg32.GetValueNames())
+				foreach (string ValueName in reg32.GetValueNames())
 				{
-					if (Operators.CompareString(Vof.ToUpper(), NewValueName.ToUpper(), false) == 0)
+					if (Operators.CompareString(ValueName.ToUpper(), NewValueName.ToUpper(), false) == 0)
 					{
 						if (Interaction.MsgBox("Value Already Exist.", MsgBoxStyle.Information) != MsgBoxResult.Ok)
 						{
@@ -2824,9 +2824,9 @@ namespace Small_Registry_Editor
 				}
 
 				bool exists = false;
-				foreach (string Vof in reg32.GetValueNames())
+				foreach (string ValueName in reg32.GetValueNames())
 				{
-					if (Operators.CompareString(Vof.ToUpper(), NewValueName.ToUpper(), false) == 0)
+					if (Operators.CompareString(ValueName.ToUpper(), NewValueName.ToUpper(), false) == 0)
 					{
 						if (Interaction.MsgBox("Value Already Exist.", MsgBoxStyle.Information) != MsgBoxResult.Ok)
 						{
@@ -2879,9 +2879,9 @@ namespace Small_Registry_Editor
 				}
 
 				bool exists = false;
-				foreach (string Vof in reg32.GetValueNames())
+				foreach (string ValueName in reg32.GetValueNames())
 				{
-					if (Operators.CompareString(Vof.ToUpper(), NewValueName.ToUpper(), false) == 0)
+					if (Operators.CompareString(ValueName.ToUpper(), NewValueName.ToUpper(), false) == 0)
 					{
 						if (Interaction.MsgBox("Value Already Exist.", MsgBoxStyle.Information) != MsgBoxResult.Ok)
 						{
@@ -3032,7 +3032,7 @@ namespace Small_Registry_Editor
 				return;
 			}
 
-			string Export_sting = "Windows Registry Editor Version 5.00\r\n\r\n";
+			string ExportString = "Windows Registry Editor Version 5.00\r\n\r\n";
 			if (Operators.CompareString(KeyTreeView.SelectedNode.Name, "My Computer", false) == 0)
 			{
 				if (Interaction.MsgBox("Making Complete Back Up of System Registry is long and Complex Process.\r\nIt can Take Long Time to complete.Do you want to create BackUp?", MsgBoxStyle.OkCancel | MsgBoxStyle.Information) != MsgBoxResult.Ok)
@@ -3042,23 +3042,23 @@ namespace Small_Registry_Editor
 				}
 				else
 				{
-					this.GetRegStr("HKEY_CLASSES_ROOT", ref Export_sting, true, true);
-					this.GetRegStr("HKEY_CURRENT_USER", ref Export_sting, true, true);
-					this.GetRegStr("HKEY_LOCAL_MACHINE", ref Export_sting, true, true);
-					this.GetRegStr("HKEY_USERS", ref Export_sting, true, true);
-					this.GetRegStr("HKEY_CURRENT_CONFIG", ref Export_sting, true, true);
+					this.GetRegStr("HKEY_CLASSES_ROOT", ref ExportString, true, true);
+					this.GetRegStr("HKEY_CURRENT_USER", ref ExportString, true, true);
+					this.GetRegStr("HKEY_LOCAL_MACHINE", ref ExportString, true, true);
+					this.GetRegStr("HKEY_USERS", ref ExportString, true, true);
+					this.GetRegStr("HKEY_CURRENT_CONFIG", ref ExportString, true, true);
 				}
 			}
 			else
 			{
 				string key = KeyLabel.Text;
 				key = key.Remove(0, 12);
-				this.GetRegStr(key, ref Export_sting, true, true);
+				this.GetRegStr(key, ref ExportString, true, true);
 			}
 
 			try
 			{
-				GetFileDetail.NotePadDetail(SaveFileDialog1.FileName, Export_sting, true, true);
+				GetFileDetail.NotePadDetail(SaveFileDialog1.FileName, ExportString, true, true);
 			}
 			catch (Exception ex)
 			{
@@ -3201,15 +3201,15 @@ namespace Small_Registry_Editor
 
 		private void LocateRegistryToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			string SerarchKey = Interaction.InputBox("Enter Registry Key", "SRE");
-			if (Operators.CompareString(SerarchKey, null, false) == 0 | Operators.CompareString(SerarchKey, "", false) == 0 | Operators.CompareString(SerarchKey, string.Empty, false) == 0)
+			string KeyPath = Interaction.InputBox("Enter Registry Key", "SRE");
+			if (Operators.CompareString(KeyPath, null, false) == 0 | Operators.CompareString(KeyPath, "", false) == 0 | Operators.CompareString(KeyPath, string.Empty, false) == 0)
 			{
 				return;
 			}
 
 			var parentNode = KeyTreeView.Nodes[0];
 			ArrayList skey = new ArrayList();
-			skey.AddRange(SerarchKey.Split('\\'));
+			skey.AddRange(KeyPath.Split('\\'));
 			Microsoft.Win32.RegistryKey rkey = null;
 			if (!this.RegistryWin32Formate(Conversions.ToString(skey[0]), ref rkey))
 			{
@@ -3246,11 +3246,11 @@ namespace Small_Registry_Editor
 
 			KeyTreeView.SelectedNode = parentNode;
 		}
-		private bool SearchKey(ref TreeNode ParrentNode, string SubKey, [System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue(null)] ref TreeNode FoundNode)
+		private bool SearchKey(ref TreeNode ParentNode, string SubKey, [System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue(null)] ref TreeNode FoundNode)
 		{
-			if (Operators.CompareString(ParrentNode.Name, "My Computer", false) == 0)
+			if (Operators.CompareString(ParentNode.Name, "My Computer", false) == 0)
 			{
-				if (ParrentNode.Nodes.Count == 0)
+				if (ParentNode.Nodes.Count == 0)
 				{
 					KeyTreeView.Nodes[0].Nodes.Add("HKEY_CLASSES_ROOT");
 					KeyTreeView.Nodes[0].Nodes.Add("HKEY_CURRENT_USER");
@@ -3261,7 +3261,7 @@ namespace Small_Registry_Editor
 			}
 			else
 			{
-				string Key = ParrentNode.FullPath;
+				string Key = ParentNode.FullPath;
 				StringManipulationModule.RemoveMyComputer(ref Key);
 				Microsoft.Win32.RegistryKey regkey = null;
 				if (!this.RegistryWin32Formate(Key, ref regkey, false))
@@ -3271,14 +3271,14 @@ namespace Small_Registry_Editor
 				}
 
 				var ex = new Exception();
-				if (!this.BuildSubKeyTree(ref regkey, ref ParrentNode, ref ex))
+				if (!this.BuildSubKeyTree(ref regkey, ref ParentNode, ref ex))
 				{
 					Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation);
 					return false;
 				}
 			}
-			ParrentNode.Expand();
-			foreach (TreeNode chNode in ParrentNode.Nodes)
+			ParentNode.Expand();
+			foreach (TreeNode chNode in ParentNode.Nodes)
 			{
 				if (Operators.CompareString(chNode.Text, SubKey, true) == 0)
 				{
@@ -3287,7 +3287,7 @@ namespace Small_Registry_Editor
 				}
 			}
 
-			FoundNode = ParrentNode;
+			FoundNode = ParentNode;
 			return false;
 		}
 
