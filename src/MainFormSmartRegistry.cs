@@ -2187,60 +2187,60 @@ namespace Small_Registry_Editor
 			KeyParts.AddRange(RegKey.Split('\\'));
 			RegKeyOut = null;
 
-			string reg32String = KeyParts[0].ToString().ToUpper();
-			if (Operators.CompareString(reg32String, "HKEY_CURRENT_USER", false) == 0)
+			string HiveName = KeyParts[0].ToString().ToUpper();
+			if (Operators.CompareString(HiveName, "HKEY_CURRENT_USER", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.CurrentUser;
 			}
-			else if (Operators.CompareString(reg32String, "HKCU", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKCU", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.CurrentUser;
 			}
-			else if (Operators.CompareString(reg32String, "HKEY_LOCAL_MACHINE", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKEY_LOCAL_MACHINE", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.LocalMachine;
 			}
-			else if (Operators.CompareString(reg32String, "HKLM", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKLM", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.LocalMachine;
 			}
-			else if (Operators.CompareString(reg32String, "HKEY_USERS", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKEY_USERS", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.Users;
 			}
-			else if (Operators.CompareString(reg32String, "HKU", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKU", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.Users;
 			}
-			else if (Operators.CompareString(reg32String, "HKEY_CURRENT_CONFIG", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKEY_CURRENT_CONFIG", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.CurrentConfig;
 			}
-			else if (Operators.CompareString(reg32String, "HKCC", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKCC", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.CurrentConfig;
 			}
-			else if (Operators.CompareString(reg32String, "HKEY_CLASSES_ROOT", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKEY_CLASSES_ROOT", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.ClassesRoot;
 			}
-			else if (Operators.CompareString(reg32String, "HKCR", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKCR", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.ClassesRoot;
 			}
-			else if (Operators.CompareString(reg32String, "HKEY_DYN_DATA", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKEY_DYN_DATA", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.DynData;
 			}
-			else if (Operators.CompareString(reg32String, "HKDD", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKDD", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.DynData;
 			}
-			else if (Operators.CompareString(reg32String, "HKEY_PERFORMANCE_DATA", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKEY_PERFORMANCE_DATA", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.PerformanceData;
 			}
-			else if (Operators.CompareString(reg32String, "HKPD", false) == 0)
+			else if (Operators.CompareString(HiveName, "HKPD", false) == 0)
 			{
 				RegKeyOut = Small_Registry_Editor.My.MyProject.Computer.Registry.PerformanceData;
 			}
@@ -2260,18 +2260,18 @@ namespace Small_Registry_Editor
 				return false;
 			}
 
-			string reg32String1 = "";
+			string SubKeyPath = "";
 			int i;
 			var loopTo = KeyParts.Count - 1;
 			for (i = 1; i <= loopTo; i++)
 			{
-				reg32String1 = reg32String1 + KeyParts[i].ToString() + @"\";
+				SubKeyPath = SubKeyPath + KeyParts[i].ToString() + @"\";
 			}
-			reg32String1 = reg32String1.TrimEnd('\\');
+			SubKeyPath = SubKeyPath.TrimEnd('\\');
 			bool ReturnValue = default;
 			try
 			{
-				RegKeyOut = RegKeyOut.OpenSubKey(reg32String1, Writable);
+				RegKeyOut = RegKeyOut.OpenSubKey(SubKeyPath, Writable);
 				ReturnValue = true;
 			}
 			catch (Exception ex)
