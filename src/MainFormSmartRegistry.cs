@@ -2057,9 +2057,8 @@ namespace Small_Registry_Editor
 			}
 
 			StrOut = StrOut + "\r\n[" + Key + "]\r\n";
-			foreach (object ValueName in ValueNames)
+			foreach (string regV in ValueNames)
 			{
-				string regV = Conversions.ToString(ValueName);
 				string regName = Operators.CompareString(regV, "", false) == 0 ? "@" : "\"" + regV.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
 				switch (RegKey.GetValueKind(regV))
 				{
