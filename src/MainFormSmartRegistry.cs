@@ -2561,7 +2561,7 @@ namespace Small_Registry_Editor
 		{
 			try
 			{
-				reg32.SetValue(NewValueName, reg32.GetValue(valueName), reg32.GetValueKind(valueName));
+				reg32.SetValue(NewValueName, reg32.GetValue(valueName, null, Microsoft.Win32.RegistryValueOptions.DoNotExpandEnvironmentNames), reg32.GetValueKind(valueName));
 				reg32.DeleteValue(valueName);
 			}
 			catch (Exception ex)

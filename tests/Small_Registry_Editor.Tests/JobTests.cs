@@ -102,6 +102,13 @@ namespace Small_Registry_Editor.Tests
             Assert.Equal(RegistryValueKind.DWord, Key.GetValueKind("new"));
             Assert.Equal(5, Key.GetValue("new"));
             Assert.NotNull(Row("new"));
+            Key.SetValue("path", "%HOME%/x", RegistryValueKind.ExpandString);
+            Select();
+            SelectRow("path");
+            Answer("where>OK");
+            Main.RenameToolStripMenuItem2.PerformClick();
+            Assert.Equal(RegistryValueKind.ExpandString, Key.GetValueKind("where"));
+            Assert.Equal("%HOME%/x", Key.GetValue("where", null, RegistryValueOptions.DoNotExpandEnvironmentNames));
             Key.SetValue("other", "keep");
             SelectRow("new");
             Answer("OTHER>OK", "OK");
